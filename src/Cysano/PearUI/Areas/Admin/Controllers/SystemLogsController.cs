@@ -1,0 +1,60 @@
+using Cysano.IO;
+using System.ComponentModel;
+using XCode.Serialization;
+
+
+
+using Microsoft.AspNetCore.Mvc;
+using System.IO;
+using XCode.Membership;
+using Cysano.PearUI.Common;
+using Cysano.NCubeUI.Common;
+using Cysano.Models;
+using Cysano.NCubeUI.Areas.Admin;
+
+namespace Cysano.PearUI.Areas.Admin.Controllers;
+
+/// <summary>
+/// 系统日志的管理
+/// </summary>
+[DisplayName("系统日志")]
+[Description("系统日志的管理")]
+[AdminArea]
+[DHMenu(49,true, ParentMenuName = "System", CurrentMenuUrl = "~/{area}/SystemLogs", CurrentMenuName = "SystemLogs", LastUpdate = "20240124")]
+public class SystemLogsController : CysanoCubeAdminControllerX
+{
+     protected static int MenuOrder { get; set; }  = 49;
+     /// <summary>
+     /// 系统日志
+     /// </summary>
+     /// <returns></returns>
+     [DisplayName("系统日志")]
+     [EntityAuthorize(PermissionFlags.Detail)]
+     public IActionResult Index()
+     {
+          return View();
+     }
+
+     [EntityAuthorize(PermissionFlags.Detail)]
+     [DisplayName("系统日志列表")]
+     public IActionResult GetList(int page, int limit)
+     {
+          var DirectoryPath = PathHelper.AsDirectory("Log");
+          var datas = FileSystemObject.GetDirectoryAllInfos(DirectoryPath.FullName, FsoMethod.File).OrderByDescending(e => e.creatime);
+          var pages = datas;
+          return Json(new { code = 0, msg = "success", count = datas.Count(), data = pages.Select(e => new { name = e.name, type = e.type == 1 ? "directory" : e.content_type, rname = e.rname.Replace(DirectoryPath.FullName, "Log").Replace("\\", "/"), icon = "/libs/pear/module/fileManager/ico/txt.png" }) });
+     }
+
+     [EntityAuthorize(PermissionFlags.Detail)]
+     [DisplayName("系统日志列表")]
+     public IActionResult GetInfo(string Path)
+     {
+          var Info = PathHelper.AsFile(Path);
+
+          IEnumerable<string> InfoText = FileInfoExtensions.ReadString(Info, true);
+
+          ViewBag.Content = InfoText;
+
+          return View();
+     }
+}
