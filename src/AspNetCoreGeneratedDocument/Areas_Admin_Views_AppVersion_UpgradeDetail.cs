@@ -128,7 +128,7 @@ WriteLiteral(@"
             __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper = CreateTagHelper<global::Cysano.NCubeUI.TagHelpers.Public.StyleTagHelper>();
             __tagHelperExecutionContext.Add(__Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper);
             // The style block is collected for the head location rather than written inline here.
-            __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location = global::Cysano.NCubeUI.UI.ResourceLocation.Head;
+            __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location = true;
             __tagHelperExecutionContext.AddTagHelperAttribute("asp-location", __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             // If no tag helper replaced the content, the child lambda is run here. Skipping this

@@ -10,7 +10,6 @@ namespace AspNetCoreGeneratedDocument
     using global::Microsoft.AspNetCore.Mvc.Rendering;
     using global::Microsoft.AspNetCore.Mvc.ViewFeatures;
     using global::Cysano.NCubeUI.TagHelpers.Public;
-    using global::Cysano.NCubeUI.TagHelpers.Admin;
     using global::XCode.Membership;
 
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Areas/Admin/Views/OnlinTime/Index.cshtml")]

@@ -4,7 +4,6 @@ namespace AspNetCoreGeneratedDocument
     using System;
     using System.Threading.Tasks;
     using Microsoft.AspNetCore.Mvc;
-    using NewLife.Cube;
     using XCode.Membership;
     using Cysano.NCubeUI.UI;
 

@@ -13,7 +13,6 @@ namespace AspNetCoreGeneratedDocument
     using System.Linq.Expressions;
     using System.Threading.Tasks;
     using Cysano.NCubeUI.UI;
-    using Cysano.NCubeUI.TagHelpers;
     using DH.Entity;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Areas/Admin/Views/AppVersion/Edit.cshtml")]
     [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
@@ -556,7 +555,7 @@ WriteAttributeValue("", 4524,  T("请输入升级内容"), 4524, 13, false);
                     WriteLiteral("\n                                        class=\"layui-textarea text-width2\">");
 #nullable restore
 #line (167,77)-(167,95) "D:/web/源码/VoltageUpdate/Areas/Admin/Views/AppVersion/Edit.cshtml"
-                                                                      Write(model.Content);
+                                                                      Write(model?.Content);
 
 #line default
 #line hidden

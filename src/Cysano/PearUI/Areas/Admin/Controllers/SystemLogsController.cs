@@ -1,6 +1,5 @@
 using Cysano.IO;
 using System.ComponentModel;
-using XCode.Serialization;
 
 
 
