@@ -2,6 +2,7 @@ using Cysano.NCubeUI.Common;
 using Cysano.NCubeUI.UI;
 using Cysano.PearUI.Common;
 using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.StaticFiles;
 using NewLife.Log;
 
 // Writes the log files into Log/ under the base directory, which the system-logs page lists.
@@ -22,7 +23,12 @@ XCode.Database.FileName = Path.Combine(AppContext.BaseDirectory, app.Configurati
 Cysano.Helpers.HttpContext.Configure(app.Services.GetRequiredService<IHttpContextAccessor>());
 DHMenuAttribute.Collect(typeof(Program).Assembly);
 
-app.UseStaticFiles();
+// The uploaded app packages download as files.
+var contentTypes = new FileExtensionContentTypeProvider();
+contentTypes.Mappings[".apk"] = "application/vnd.android.package-archive";
+contentTypes.Mappings[".aab"] = "application/octet-stream";
+contentTypes.Mappings[".ipa"] = "application/octet-stream";
+app.UseStaticFiles(new StaticFileOptions { ContentTypeProvider = contentTypes });
 app.UseRouting();
 app.UseAuthentication();
 app.UseAuthorization();
