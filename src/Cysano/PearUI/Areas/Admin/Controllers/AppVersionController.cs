@@ -40,7 +40,7 @@ public class AppVersionController : CysanoCubeAdminControllerX
      public IActionResult GetList(int page = 1, int limit = 10)
      {
           var datas = AppVersion.FindAll().OrderByDescending(e => e.Id).ToList();
-          return Json(new { code = 0, msg = "success", count = datas.Count, data = datas.Skip((page - 1) * limit).Take(limit) });
+          return PageJson(datas, page, limit);
      }
 
      /// <summary>
@@ -156,7 +156,7 @@ public class AppVersionController : CysanoCubeAdminControllerX
      public IActionResult ManageAppVersionLog(string id, int page = 1, int limit = 10)
      {
           var datas = AppVersionLog.FindAll().Where(e => e.Version == id).OrderByDescending(e => e.CreateTime).ThenByDescending(e => e.Id).ToList();
-          return Json(new { code = 0, msg = "success", count = datas.Count, data = datas.Skip((page - 1) * limit).Take(limit) });
+          return PageJson(datas, page, limit);
      }
 
      /// <summary>The enabled languages, for the per-language content, when localization is on.</summary>

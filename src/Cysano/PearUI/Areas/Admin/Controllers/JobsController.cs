@@ -38,7 +38,7 @@ public class JobsController : CysanoCubeAdminControllerX
      public IActionResult GetList(int page = 1, int limit = 10)
      {
           var datas = CronJob.FindAll();
-          return Json(new { code = 0, msg = "success", count = datas.Count, data = datas.Skip((page - 1) * limit).Take(limit) });
+          return PageJson(datas, page, limit);
      }
 
      /// <summary>

@@ -38,6 +38,6 @@ public class OnlineUserController : CysanoCubeAdminControllerX
      {
           var datas = UserOnline.FindAll().Where(e => name.IsNullOrWhiteSpace() || (e.Name ?? "").Contains(name, StringComparison.OrdinalIgnoreCase))
                .OrderByDescending(e => e.CreateTime).ThenByDescending(e => e.ID).ToList();
-          return Json(new { code = 0, msg = "success", count = datas.Count, data = datas.Skip((page - 1) * limit).Take(limit) });
+          return PageJson(datas, page, limit);
      }
 }
