@@ -1,6 +1,7 @@
 // Stand-in for the XCode ORM, which no registry serves: a small working replacement over SQLite
 // (Microsoft.Data.Sqlite) with only the members this program calls. One table per entity class, named after it,
 // with a column per public read-write property; the key (Id or ID) is numbered by the database.
+using System.Globalization;
 using System.Reflection;
 using Microsoft.Data.Sqlite;
 
@@ -132,19 +133,19 @@ public abstract class Entity<TEntity> where TEntity : Entity<TEntity>, new()
 
     private static String SqlType(Type type) =>
         type == typeof(String) || type == typeof(DateTime) ? "TEXT" :
-        type == typeof(Double) || type == typeof(Decimal) ? "REAL" : "INTEGER";
+        type == typeof(Double) ? "REAL" : "INTEGER";
 
     private static Object ToDb(Object value) => value switch
     {
         null => DBNull.Value,
-        DateTime time => time.ToString("yyyy-MM-dd HH:mm:ss.fff"),
+        DateTime time => time.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
         Boolean flag => flag ? 1 : 0,
         Enum e => Convert.ToInt64(e),
         _ => value,
     };
 
     private static Object FromDb(Object value, Type type) =>
-        type == typeof(DateTime) ? DateTime.Parse((String)value) :
+        type == typeof(DateTime) ? DateTime.Parse((String)value, CultureInfo.InvariantCulture) :
         type.IsEnum ? Enum.ToObject(type, value) :
         Convert.ChangeType(value, type);
 }

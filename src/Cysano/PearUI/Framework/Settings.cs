@@ -7,7 +7,7 @@ namespace Cysano
     [Config("DHSetting")]
     public class DHSetting : Config<DHSetting>
     {
-        [Description("SSL：0 as is，1 to https，2 to http")]
+        [Description("SSL：0 不变，1 跳转到 https，2 跳转到 http")]
         public Int32 SslEnabled { get; set; }
 
         [Description("当前版本")]
