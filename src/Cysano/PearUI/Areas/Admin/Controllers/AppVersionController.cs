@@ -62,8 +62,7 @@ public class AppVersionController : CysanoCubeAdminControllerX
      [EntityAuthorize(PermissionFlags.Insert)]
      public IActionResult UpgradeDetails(AppVersion model, string IsQiangZhi)
      {
-          if (model.Version.IsNullOrWhiteSpace() || model.Content.IsNullOrWhiteSpace() || model.AType is not (1 or 2))
-               return Json(new { success = false, msg = "版本号、升级内容和类型不能为空" });
+          if (!IsComplete(model)) return Json(new { success = false, msg = Incomplete });
 
           model.Id = 0;
           model.IsQiangZhi = IsQiangZhi is "on" or "true";
@@ -96,8 +95,7 @@ public class AppVersionController : CysanoCubeAdminControllerX
      {
           var model = AppVersion.FindAll().FirstOrDefault(e => e.Id == UpdateId);
           if (model == null) return Json(new { success = false, msg = "版本不存在" });
-          if (form.Version.IsNullOrWhiteSpace() || form.Content.IsNullOrWhiteSpace() || form.AType is not (1 or 2))
-               return Json(new { success = false, msg = "版本号、升级内容和类型不能为空" });
+          if (!IsComplete(form)) return Json(new { success = false, msg = Incomplete });
 
           model.AType = form.AType;
           model.Version = form.Version;
@@ -158,6 +156,11 @@ public class AppVersionController : CysanoCubeAdminControllerX
           var datas = AppVersionLog.FindAll().Where(e => e.Version == id).OrderByDescending(e => e.CreateTime).ThenByDescending(e => e.Id).ToList();
           return PageJson(datas, page, limit);
      }
+
+     private const string Incomplete = "版本号、升级内容和类型不能为空";
+
+     /// <summary>A version needs its number, its content and a type (1 Android, 2 iOS).</summary>
+     private static bool IsComplete(AppVersion form) => !form.Version.IsNullOrWhiteSpace() && !form.Content.IsNullOrWhiteSpace() && form.AType is 1 or 2;
 
      /// <summary>The enabled languages, for the per-language content, when localization is on.</summary>
      private void SetLanguageList()
