@@ -31,11 +31,15 @@ public class EntityAuthorizeAttribute(PermissionFlags permission = PermissionFla
             context.Result = new StatusCodeResult(StatusCodes.Status403Forbidden);
     }
 
-    /// <summary>The signed-in user, while that user is still enabled.</summary>
+    /// <summary>The signed-in user, while that user is still enabled; looked up once a request.</summary>
     public static User CurrentUser(HttpContext http)
     {
-        if (http.User.Identity?.IsAuthenticated != true || !Int32.TryParse(http.User.FindFirstValue(ClaimTypes.NameIdentifier), out var id)) return null;
-        return User.FindAll().FirstOrDefault(u => u.ID == id && u.Enable);
+        if (http.Items.TryGetValue(typeof(User), out var known)) return (User)known;
+        User user = null;
+        if (http.User.Identity?.IsAuthenticated == true && Int32.TryParse(http.User.FindFirstValue(ClaimTypes.NameIdentifier), out var id))
+            user = User.FindAll().FirstOrDefault(u => u.ID == id && u.Enable);
+        http.Items[typeof(User)] = user;
+        return user;
     }
 
     /// <summary>Whether the signed-in user has <paramref name="flags"/> on the menu entry of the action's controller.</summary>
