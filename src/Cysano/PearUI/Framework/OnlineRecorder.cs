@@ -1,6 +1,7 @@
 using System.Security.Claims;
 using Cysano.NCubeUI.Common;
 using DH.Entity;
+using UAParser;
 using XCode.Membership;
 
 namespace Cysano.PearUI.Common;
@@ -13,6 +14,8 @@ public static class OnlineRecorder
 
     private static readonly Object Sync = new();
 
+    private static readonly Parser UserAgents = Parser.GetDefault();
+
     /// <summary>The claim that names the sign-in.</summary>
     public const String SessionClaim = "SessionID";
 
@@ -24,6 +27,7 @@ public static class OnlineRecorder
 
         var now = DateTime.Now;
         var ip = http.Connection.RemoteIpAddress?.ToString();
+        var agent = UserAgents.Parse(http.Request.Headers.UserAgent.ToString());
         lock (Sync)
         {
             var online = UserOnline.FindAll().FirstOrDefault(e => e.SessionID == session)
@@ -32,6 +36,9 @@ public static class OnlineRecorder
             online.Times++;
             online.Page = http.Request.Path + http.Request.QueryString;
             online.UpdateIP = ip;
+            online.OS = agent.OS.ToString();
+            online.Device = agent.Device.ToString();
+            online.Brower = agent.UA.ToString();
             online.UpdateTime = now;
             online.OnlineTime = (Int32)(now - online.CreateTime).TotalSeconds;
             online.Save();
