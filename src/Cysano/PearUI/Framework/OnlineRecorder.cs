@@ -27,18 +27,20 @@ public static class OnlineRecorder
 
         var now = DateTime.Now;
         var ip = http.Connection.RemoteIpAddress?.ToString();
-        var agent = UserAgents.Parse(http.Request.Headers.UserAgent.ToString());
         lock (Sync)
         {
-            var online = UserOnline.FindAll().FirstOrDefault(e => e.SessionID == session)
-                ?? new UserOnline { UserID = user.ID, Name = user.Name, SessionID = session, CreateIP = ip, CreateTime = now, UpdateTime = now };
+            var online = UserOnline.FindAll().FirstOrDefault(e => e.SessionID == session);
+            if (online == null)
+            {
+                // A sign-in keeps its User-Agent: parsed once, when its row is made.
+                var agent = UserAgents.Parse(http.Request.Headers.UserAgent.ToString());
+                online = new UserOnline { UserID = user.ID, Name = user.Name, SessionID = session, CreateIP = ip, CreateTime = now, UpdateTime = now,
+                    OS = agent.OS.ToString(), Device = agent.Device.ToString(), Brower = agent.UA.ToString() };
+            }
             var gap = now - online.UpdateTime;
             online.Times++;
             online.Page = http.Request.Path + http.Request.QueryString;
             online.UpdateIP = ip;
-            online.OS = agent.OS.ToString();
-            online.Device = agent.Device.ToString();
-            online.Brower = agent.UA.ToString();
             online.UpdateTime = now;
             online.OnlineTime = (Int32)(now - online.CreateTime).TotalSeconds;
             online.Save();
