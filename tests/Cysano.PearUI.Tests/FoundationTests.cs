@@ -21,6 +21,9 @@ public class FoundationTests(AppFactory app)
 
         var html = await client.GetStringAsync("/Admin/SystemLogs/GetInfo?Path=" + Uri.EscapeDataString(path));
         Assert.Contains(marker, html);
+
+        var outside = await client.GetAsync("/Admin/SystemLogs/GetInfo?Path=" + Uri.EscapeDataString("Log/../appsettings.json"));
+        Assert.Equal(HttpStatusCode.NotFound, outside.StatusCode);
     }
 
     [Fact]

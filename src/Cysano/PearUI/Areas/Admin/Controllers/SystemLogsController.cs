@@ -40,7 +40,7 @@ public class SystemLogsController : CysanoCubeAdminControllerX
      {
           var DirectoryPath = PathHelper.AsDirectory("Log");
           var datas = FileSystemObject.GetDirectoryAllInfos(DirectoryPath.FullName, FsoMethod.File).OrderByDescending(e => e.creatime);
-          var pages = datas;
+          var pages = datas.Skip((page - 1) * limit).Take(limit);
           return Json(new { code = 0, msg = "success", count = datas.Count(), data = pages.Select(e => new { name = e.name, type = e.type == 1 ? "directory" : e.content_type, rname = e.rname.Replace(DirectoryPath.FullName, "Log").Replace("\\", "/"), icon = "/libs/pear/module/fileManager/ico/txt.png" }) });
      }
 
@@ -49,6 +49,7 @@ public class SystemLogsController : CysanoCubeAdminControllerX
      public IActionResult GetInfo(string Path)
      {
           var Info = PathHelper.AsFile(Path);
+          if (!Info.FullName.StartsWith(PathHelper.AsDirectory("Log").FullName + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal)) return NotFound();
 
           IEnumerable<string> InfoText = FileInfoExtensions.ReadString(Info, true);
 
