@@ -514,7 +514,7 @@ WriteAttributeValue("", 3571,  T("请输入升级内容"), 3571, 13, false);
                         // Loads the stored upgrade notes for this version and this language. The
                         // textarea below shows them, so each language tab opens with its own saved
                         // text.
-                        var model = AppVersionLan.FindByAIdAndLId(Model.Id, item.Id);
+                        var appVersionLan = AppVersionLan.FindByAIdAndLId(Model.Id, item.Id);
 
 #line default
 #line hidden
@@ -555,7 +555,7 @@ WriteAttributeValue("", 4524,  T("请输入升级内容"), 4524, 13, false);
                     WriteLiteral("\n                                        class=\"layui-textarea text-width2\">");
 #nullable restore
 #line (167,77)-(167,95) "D:/web/源码/VoltageUpdate/Areas/Admin/Views/AppVersion/Edit.cshtml"
-                                                                      Write(model?.Content);
+                                                                      Write(appVersionLan?.Content);
 
 #line default
 #line hidden

@@ -219,15 +219,15 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral("\n");
                 // One option is added per role, with the role ID as its value and the role Name as
                 // its text. An empty list leaves only the "all" option.
-                foreach (var id in Roles)
+                foreach (var role in Roles)
                 {
                     WriteLiteral("                        <");
                     WriteLiteral("option");
                     BeginWriteAttribute("value", " value=\"", 3025, "\"", 3041, 1);
-                    WriteAttributeValue("", 3033, id.ID, 3033, 8, false);
+                    WriteAttributeValue("", 3033, role.ID, 3033, 8, false);
                     EndWriteAttribute();
                     WriteLiteral(">");
-                    Write(id.Name);
+                    Write(role.Name);
                     WriteLiteral("</");
                     WriteLiteral("option");
                     WriteLiteral(">\n");
