@@ -39,16 +39,14 @@ namespace AspNetCoreGeneratedDocument
         /// </summary>
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
-            var settings = global::NewLife.Configuration.Config<DH.Core.Domain.Localization.LocalizationSettings>.Current;
             __tagHelperExecutionContext = __tagHelperScopeManager.Begin("style", global::Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "ab32b80c9e97e2d08f3e5cb66fa11b9c5bf6d62beefff6b1615ae1a18f7003156918", async() => {
                 WriteLiteral("\n    .totalcolor {\n        font-size: 18px;\n        color: #2db7f5;\n    }\n\n    .onlinecolor {\n        font-size: 18px;\n        color: #19be6b;\n    }\n\n    .noactivecolor {\n        font-size: 18px;\n        color: #f90;\n    }\n\n    .layui-card-header {\n        height: auto;\n    }\n\n    .dg-form .layui-form-label {\n        width: 80px;\n    }\n\n    .dg-form .layui-form-label {\n        width: auto;\n    }\n\n    #ExportDevices {\n        padding-left: 30px;\n    }\n\n    #ExportDevices i {\n        left: 65px;\n        right: auto;\n    }\n\n    xm-select {\n        min-height: 29px !important;\n        line-height: 29px !important;\n    }\n\n    xm-select .xm-label .xm-label-block {\n        height: 20px !important;\n        line-height: 20px !important;\n    }\n\n    .layui-table-cell {\n        padding: 0 9px !important;\n        height: auto !important;\n    }\n\n    .layui-table-fixed {\n        overflow: hidden;\n    }\n\n    .alignCenter {\n        width: 270px;\n    }\n\n    .layui-table td,\n    .layui-table th {\n        border-right: none;\n   ");
                 WriteLiteral(" }\n");
-                return;
             }
             );
             __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper = CreateTagHelper<global::Cysano.NCubeUI.TagHelpers.Public.StyleTagHelper>();
             __tagHelperExecutionContext.Add(__Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper);
-            __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location = (true);
+            __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location = true;
             __tagHelperExecutionContext.AddTagHelperAttribute("asp-location", __Cysano_NCubeUI_TagHelpers_Public_StyleTagHelper.Location, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             // The block's own child content is rendered only when the tag helper has not already
@@ -145,14 +143,13 @@ namespace AspNetCoreGeneratedDocument
                 WriteLiteral("\';\n    var layuiTabs = \'");
                 Write(T("个标签页"));
                 WriteLiteral("\';\n");
-                return;
             }
             );
             __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper = CreateTagHelper<global::Cysano.NCubeUI.TagHelpers.Public.ScriptTagHelper>();
             __tagHelperExecutionContext.Add(__Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper);
             // HeadLast puts these variables in the head, so they are defined before the table
             // script at the end of the page uses them.
-            __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location = (global::Cysano.NCubeUI.UI.ResourceLocation.HeadLast);
+            __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location = global::Cysano.NCubeUI.UI.ResourceLocation.HeadLast;
             __tagHelperExecutionContext.AddTagHelperAttribute("asp-location", __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             if (!__tagHelperExecutionContext.Output.IsContentModified)
@@ -185,14 +182,13 @@ namespace AspNetCoreGeneratedDocument
                 // done reapplies the stored scroll offsets after each render, keeping the view
                 // steady on reload. Both offsets start at 0.
                 WriteLiteral("', minWidth: 135 }\n            ]]\n            , height: 'full-106'\n            , limit: 16\n            , limits: [10, 16, 20, 30, 50, 100]\n            , id: 'tables'\n            , smartReloadModel: true\n            , parseData: function (res) {\n                os.SetPageNum(\"Things\");\n            }\n            , done: function () {\n                $('.layui-table-main').scrollTop(scrollTop)\n                $('.layui-table-main').scrollLeft(scrollLeft)\n            }\n        });\n    });\n");
-                return;
             }
             );
             __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper = CreateTagHelper<global::Cysano.NCubeUI.TagHelpers.Public.ScriptTagHelper>();
             __tagHelperExecutionContext.Add(__Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper);
             // PageLast emits this script after the table markup and after the HeadLast label
             // variables, so '#tablist' and the labels are already present when layui.use runs.
-            __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location = (global::Cysano.NCubeUI.UI.ResourceLocation.PageLast);
+            __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location = global::Cysano.NCubeUI.UI.ResourceLocation.PageLast;
             __tagHelperExecutionContext.AddTagHelperAttribute("asp-location", __Cysano_NCubeUI_TagHelpers_Public_ScriptTagHelper.Location, global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);
             if (!__tagHelperExecutionContext.Output.IsContentModified)

@@ -51,8 +51,7 @@ public class SiteFileController : CysanoCubeAdminControllerX
           DirectoryInfo DirectoryPath = PathHelper.AsDirectory(Path.IsNullOrWhiteSpace() ? AppContext.BaseDirectory : Path);
 
           var datas = FileSystemObject.GetDirectoryInfos(DirectoryPath.FullName, FsoMethod.File).OrderBy(e => e.type).ThenBy(e => e.name);
-          var pages = datas;
-          return Json(new { code = 0, msg = "success", count = datas.Count(), data = pages.Select(e => e) });
+          return Json(new { code = 0, msg = "success", count = datas.Count(), data = datas });
      }
 
      #endregion 获取系统文件列表

@@ -51,9 +51,7 @@ public class SystemLogsController : CysanoCubeAdminControllerX
           var Info = PathHelper.AsFile(Path);
           if (!Info.FullName.StartsWith(PathHelper.AsDirectory("Log").FullName + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal)) return NotFound();
 
-          IEnumerable<string> InfoText = FileInfoExtensions.ReadString(Info, true);
-
-          ViewBag.Content = InfoText;
+          ViewBag.Content = FileInfoExtensions.ReadString(Info, true);
 
           return View();
      }
